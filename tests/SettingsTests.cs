@@ -1,0 +1,17 @@
+namespace App.Tests {
+    using PS4Profile.Properties;
+    using Xunit;
+    
+    
+    public class SettingsTests {
+        
+        [Fact]
+        public void DefaultIsOneSynchronizedInstanceThatSavesAndReloads() {
+            Settings settings = Settings.Default;
+            Assert.Same(settings, Settings.Default);
+            Assert.True(settings.IsSynchronized);
+            settings.Save();
+            settings.Reload();
+        }
+    }
+}
